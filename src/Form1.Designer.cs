@@ -11,6 +11,19 @@ namespace panda_movie_player
 {
 	public partial class Form1 : Form
 	{
+		/// <summary>
+		/// 使用中のリソースをすべてクリーンアップします。
+		/// </summary>
+		/// <param name="disposing">マネージ リソースを破棄する場合は true を指定し、その他の場合は false を指定します。</param>
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && (components != null))
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
 		[DebuggerNonUserCode()]
 		private void InitializeComponent()
 		{
@@ -1338,5 +1351,141 @@ namespace panda_movie_player
 			this.PerformLayout();
 
 		}
+
+		private System.ComponentModel.IContainer components = null;
+
+		private System.ComponentModel.BackgroundWorker BackgroundWorker1;
+		private System.Windows.Forms.Button Button7;
+		private System.Windows.Forms.Button Button6;
+		private System.Windows.Forms.Button Button5;
+		private System.Windows.Forms.Button Button4;
+		private System.Windows.Forms.Label Label2;
+		private System.Windows.Forms.TrackBar TrackBar1;
+		private System.Windows.Forms.Label Label1;
+		private System.Windows.Forms.ProgressBar ProgressBar1;
+		private System.Windows.Forms.Button Button3;
+		private System.Windows.Forms.Button Button1;
+		private System.Windows.Forms.Button Button2;
+		private System.Windows.Forms.Panel Panel1;
+		private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
+		private System.Windows.Forms.ToolStripMenuItem 次の動画ToolStripMenuItem1;
+		private System.Windows.Forms.ToolStripMenuItem 前の動画ToolStripMenuItem1;
+		private System.Windows.Forms.ToolStripMenuItem ランダムRToolStripMenuItem1;
+		private System.Windows.Forms.ToolStripMenuItem 動画の情報を表示VToolStripMenuItem1;
+		private System.Windows.Forms.ToolStripMenuItem ミュートMToolStripMenuItem1;
+		private System.Windows.Forms.ToolStripMenuItem 再生一時停止CToolStripMenuItem1;
+		private System.Windows.Forms.ToolStripMenuItem 停止PToolStripMenuItem1;
+		private System.Windows.Forms.ToolStripMenuItem 開くOToolStripMenuItem1;
+		private System.Windows.Forms.ToolStripMenuItem 設定EToolStripMenuItem1;
+		private System.Windows.Forms.ToolStripMenuItem フルスクリーンウインドウF3ToolStripMenuItem1;
+		private System.Windows.Forms.ToolStripMenuItem リストToolStripMenuItem1;
+		private System.Windows.Forms.ToolStripMenuItem リストをDBにするAToolStripMenuItem1;
+		private System.Windows.Forms.ToolStripMenuItem リストをフォルダ内の動画にするSToolStripMenuItem1;
+		private System.Windows.Forms.ToolStripMenuItem リストを最近再生した動画にするFToolStripMenuItem1;
+		private System.Windows.Forms.ToolStripMenuItem リストをランキング上位にするGToolStripMenuItem1;
+		private System.Windows.Forms.ToolStripMenuItem リストを検索にするDToolStripMenuItem1;
+		private System.Windows.Forms.ToolStripMenuItem 削除DeleteToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem リスト表示XToolStripMenuItem1;
+		private System.Windows.Forms.ToolStripMenuItem イコライザーUToolStripMenuItem1;
+		private System.Windows.Forms.ToolStripMenuItem 最小化WToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem 閉じるQToolStripMenuItem;
+		private System.Windows.Forms.Timer Timer2;
+		private System.Windows.Forms.Timer Timer1;
+		private System.Windows.Forms.OpenFileDialog OpenFileDialog1;
+		private System.Windows.Forms.Panel panel2;
+		private System.Windows.Forms.PictureBox pictureBox11;
+		private System.Windows.Forms.Label label8;
+		private System.Windows.Forms.PictureBox pictureBox4;
+		private System.Windows.Forms.Label label7;
+		private System.Windows.Forms.Label label5;
+		private System.Windows.Forms.Label label6;
+		private System.Windows.Forms.ProgressBar progressBar3;
+		private System.Windows.Forms.PictureBox pictureBox10;
+		private System.Windows.Forms.PictureBox pictureBox9;
+		private System.Windows.Forms.PictureBox pictureBox8;
+		private System.Windows.Forms.PictureBox pictureBox7;
+		private System.Windows.Forms.PictureBox pictureBox6;
+		private System.Windows.Forms.ProgressBar progressBar2;
+		private System.Windows.Forms.Timer timer3;
+		private System.Windows.Forms.ToolTip toolTip1;
+		private System.Windows.Forms.MenuStrip menuStrip1;
+		private System.Windows.Forms.ToolStripMenuItem 再生ToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem 開くOToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem 再生一時停止CToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem 停止PToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem ミュートMToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem 再生速度UPKToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem 再生速度ノーマルJToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem 再生速度DOWNHToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem リストToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem 次の動画ToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem 前の動画ToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem ランダムRToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem リストをDBにするAToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem リストをフォルダ内の動画にするSToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem リストを最近再生した動画にするFToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem リストをランキング上位にするGToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem リストを検索にするDToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem リストの最初HomeToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem リストの最後EndToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem フォルダを開くToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem エフェクトToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem オーディオエフェクトToolStripMenuItem1;
+		private System.Windows.Forms.ToolStripMenuItem ノーマルTToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem monoF1ToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem 音声除去YToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem extraStereoUToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem アスペクト比率ToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem ノーマル5ToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem 昔のTV7ToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem ハイビジョン6ToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem シネマスコープ8ToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem ビデオ調節ToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem 輝度UP2ToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem 輝度down1ToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem コントラストUP3ToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem コントラストdown4ToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem ガンマUPToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem ガンマdownToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem 彩度UPToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem 彩度downToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem 左右反転表示F2ToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem 上下反転表示ToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem イコライザーUToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem 白黒化ToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem 映像なしToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem aBリピート再生ToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem cropToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem ツールToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem 動画の情報を表示VToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem 設定EToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem リスト表示XToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem verToolStripMenuItem1;
+		private System.Windows.Forms.ToolStripMenuItem 画面をキャプチャーIToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem config読み込みToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem 検索0ToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem 全てのフレームをJPEGで出力ToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem 全てのフレームをPNGで出力ToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem 動画のフォルダを開くLToolStripMenuItem1;
+		private System.Windows.Forms.ToolStripMenuItem 動画のタイトルをgoogleで検索ToolStripMenuItem1;
+		private System.Windows.Forms.ToolStripMenuItem 削除ToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem 検索ToolStripMenuItem;
+		private System.Windows.Forms.ToolStripTextBox toolStripTextBox1;
+		private System.Windows.Forms.ToolStripMenuItem 再起動ToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem3;
+		private System.Windows.Forms.ToolStripMenuItem 最小化ToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem 閉じるToolStripMenuItem1;
+		private System.Windows.Forms.ContextMenuStrip contextMenuStrip2;
+		private System.Windows.Forms.ToolStripMenuItem リストビューToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem 停止ToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem ランダムな動画ToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem 再生一時停止ToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem ミュートToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem 再起動ToolStripMenuItem1;
+		private System.Windows.Forms.ToolStripMenuItem 次の動画ToolStripMenuItem2;
+		private System.Windows.Forms.ToolStripMenuItem 前の動画ToolStripMenuItem2;
+		private System.Windows.Forms.ToolStripMenuItem 閉じるToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem フォームを開くToolStripMenuItem;
+		private System.Windows.Forms.Timer timer4;
 	}
 }
