@@ -156,7 +156,7 @@ namespace panda_movie_player
         Label mes_label = new Label();
         int mes_count;
         bool full;
-        FormWindowState full_state;
+        Rectangle full_bounds;
         int joy_old;
 
         public Form1()
@@ -559,9 +559,9 @@ namespace panda_movie_player
         {
             full = !full;
             menuStrip1.Visible = panel2.Visible = !full;
-            if (full) full_state = WindowState;
+            if (full) full_bounds = Bounds;
             FormBorderStyle = full ? FormBorderStyle.None : FormBorderStyle.Sizable;
-            WindowState = full ? FormWindowState.Maximized : full_state;
+            Bounds = full ? Screen.FromControl(this).Bounds : full_bounds;
         }
 
         private void フルスクリーンウインドウF3ToolStripMenuItem1_Click(object sender, EventArgs e) { full_screen(); }
@@ -576,8 +576,14 @@ namespace panda_movie_player
         private void 閉じるToolStripMenuItem1_Click(object sender, EventArgs e) { Close(); }
         private void 閉じるQToolStripMenuItem_Click(object sender, EventArgs e) { Close(); }
         private void 閉じるToolStripMenuItem_Click(object sender, EventArgs e) { Close(); }
-        private void 再起動ToolStripMenuItem_Click_1(object sender, EventArgs e) { Application.Restart(); }
-        private void 再起動ToolStripMenuItem1_Click(object sender, EventArgs e) { Application.Restart(); }
+        private void 再起動ToolStripMenuItem_Click_1(object sender, EventArgs e) { saikidou(); }
+        private void 再起動ToolStripMenuItem1_Click(object sender, EventArgs e) { saikidou(); }
+
+        void saikidou()
+        {
+            mstop();
+            Application.Restart();
+        }
 
         private void フォームを開くToolStripMenuItem_Click(object sender, EventArgs e)
         {

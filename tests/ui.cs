@@ -27,27 +27,33 @@ public class ui : IDisposable
         string home = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "panda_mplayer")).FullName;
         File.WriteAllText(Path.Combine(home, "config"), "ao=null\n");
         Environment.SetEnvironmentVariable("MPLAYER_HOME", home);
+        // 最大化や最小化にはウインドウマネージャが要ります
+        Process.Start(new ProcessStartInfo("openbox") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
+        Thread.Sleep(1000);
     }
 
-    public ui()
+    public static readonly string config = Path.Combine(Application.StartupPath, "config.txt");
+
+    /// <summary>Form1 を開き、path があれば再生します</summary>
+    public ui(string path = null)
     {
-        File.Delete(Path.Combine(Application.StartupPath, "config.txt"));
+        File.Delete(config);
         var shown = new ManualResetEvent(false);
         th = new Thread(() =>
         {
             f = new Form1();
             f.Shown += (s, e) => shown.Set();
-            try { Application.Run(f); } catch (Exception e) { Console.WriteLine("UI EXC " + e); }
-            Console.WriteLine("UI END");
+            Application.Run(f);
         });
         th.SetApartmentState(ApartmentState.STA);
         th.Start();
         shown.WaitOne(30000);
+        if (path != null) play(path);
     }
 
     public void Dispose()
     {
-        run(() => f.Close());
+        try { run(() => f.Close()); } catch (InvalidOperationException) { } // 閉じたあと
         th.Join(10000);
     }
 
@@ -60,6 +66,7 @@ public class ui : IDisposable
     public string mget(string name) { return (string)call("mget", name, 1500); }
     public string args { get { return run(() => ((Process)my("mp")).StartInfo.Arguments); } }
     public string now { get { return (string)my("now_path"); } }
+    public int width(string name) { return run(() => ((Control)my(name)).Width); }
 
     /// <summary>メニュー項目やボタンをクリックします</summary>
     public void click(string name)
