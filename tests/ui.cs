@@ -38,6 +38,7 @@ public class ui : IDisposable
     public ui(string path = null)
     {
         File.Delete(config);
+        File.Delete(Path.Combine(Application.StartupPath, "panda.db"));
         var shown = new ManualResetEvent(false);
         th = new Thread(() =>
         {
