@@ -345,6 +345,11 @@ namespace panda_movie_player
             return o;
         }
 
+        static string identify(string path)
+        {
+            return mrun("-identify -frames 0 -vo null -ao null \"" + path + "\"");
+        }
+
         static string id_get(string o, string key)
         {
             return Regex.Match(o, "^" + key + "=(.*)$", RegexOptions.Multiline).Groups[1].Value.Trim();
@@ -886,7 +891,7 @@ namespace panda_movie_player
         void info()
         {
             if (no_video()) return;
-            string o = mrun("-identify -frames 0 -vo null -ao null \"" + now_path + "\"");
+            string o = identify(now_path);
             mes(Path.GetFileName(now_path)
                 + "\nフォルダ: " + Path.GetDirectoryName(now_path)
                 + "\nサイズ: " + new FileInfo(now_path).Length / 1024 + " KB"
@@ -899,7 +904,7 @@ namespace panda_movie_player
         void settings()
         {
             if (!File.Exists(config_path)) config_write();
-            Process.Start(config_path);
+            kitei(config_path);
         }
 
         void capture()
@@ -926,21 +931,24 @@ namespace panda_movie_player
         private void BackgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
             var a = (string[])e.Argument;
-            string o = mrun("-identify -frames 0 -vo null -ao null \"" + a[0] + "\"");
-            double total = to_d(id_get(o, "ID_LENGTH")) * to_d(id_get(o, "ID_VIDEO_FPS"));
+            double len = to_d(id_get(identify(a[0]), "ID_LENGTH"));
             string dir = Path.Combine(Path.GetDirectoryName(a[0]), Path.GetFileNameWithoutExtension(a[0]) + "_" + a[1]);
             Directory.CreateDirectory(dir);
-            var p = Process.Start(new ProcessStartInfo("mplayer", "-really-quiet -noconsolecontrols -benchmark -nosound -vo " + a[1] + " \"" + a[0] + "\"")
+            var p = Process.Start(new ProcessStartInfo("mplayer", "-noconsolecontrols -benchmark -nosound -vo " + a[1] + " \"" + a[0] + "\"")
             {
                 UseShellExecute = false,
                 RedirectStandardInput = true,
+                RedirectStandardOutput = true,
                 WorkingDirectory = dir
             });
             var title = new ChangeTextsSafe(title_percent);
-            while (!p.WaitForExit(100))
+            string line;
+            while ((line = p.StandardOutput.ReadLine()) != null)
             {
-                Invoke(title, (Directory.GetFiles(dir).Length * 100 / Math.Max(1, total)).ToString("0"));
+                Match m = Regex.Match(line, @"^V:\s*([\d.]+)");
+                if (m.Success) Invoke(title, (to_d(m.Groups[1].Value) * 100 / len).ToString("0"));
             }
+            p.WaitForExit();
             Invoke(title, "0");
             mes("出力しました", 1);
         }
@@ -950,10 +958,19 @@ namespace panda_movie_player
             Text = title + (to_d(percent) > 1 ? " " + percent + "%" : "");
         }
 
+        /// <summary>
+        /// 既定のプログラムで開きます (Mono では xdg-open)
+        /// </summary>
+        static void kitei(string st)
+        {
+            if (Environment.OSVersion.Platform != PlatformID.Unix) Process.Start(st);
+            else Process.Start(new ProcessStartInfo("xdg-open", "\"" + st + "\"") { UseShellExecute = false });
+        }
+
         void open_folder()
         {
             if (no_video()) return;
-            Process.Start(Path.GetDirectoryName(now_path));
+            kitei(Path.GetDirectoryName(now_path));
         }
 
         private void 動画の情報を表示VToolStripMenuItem_Click(object sender, EventArgs e) { info(); }
@@ -981,7 +998,7 @@ namespace panda_movie_player
         private void 動画のタイトルをgoogleで検索ToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             if (no_video()) return;
-            Process.Start("https://www.google.com/search?q=" + Uri.EscapeDataString(Path.GetFileNameWithoutExtension(now_path)));
+            kitei("https://www.google.com/search?q=" + Uri.EscapeDataString(Path.GetFileNameWithoutExtension(now_path)));
         }
 
         /// <summary>

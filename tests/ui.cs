@@ -18,8 +18,11 @@ public class ui : IDisposable
     const BindingFlags BF = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
     public static readonly string bin = AppDomain.CurrentDomain.BaseDirectory;
     public static readonly string clip = Path.Combine(bin, "data", "clip.avi");
+    /// <summary>上下に黒い縁があり、全てのフレームがキーフレームの 8 秒の動画</summary>
+    public static readonly string border = Path.Combine(bin, "data", "border.avi");
     public Form1 f;
-    Thread th;
+    /// <summary>テストの間ずっと動くウインドウのスレッド</summary>
+    static Control marshal;
 
     static ui()
     {
@@ -29,6 +32,19 @@ public class ui : IDisposable
         Environment.SetEnvironmentVariable("MPLAYER_HOME", home);
         // 最大化や最小化にはウインドウマネージャが要ります
         Process.Start(new ProcessStartInfo("openbox") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
+        var ready = new ManualResetEvent(false);
+        Control m = null;
+        var th = new Thread(() =>
+        {
+            m = new Control();
+            m.CreateControl();
+            ready.Set();
+            Application.Run();
+        }) { IsBackground = true };
+        th.SetApartmentState(ApartmentState.STA);
+        th.Start();
+        ready.WaitOne();
+        marshal = m;
         Thread.Sleep(1000);
     }
 
@@ -39,23 +55,18 @@ public class ui : IDisposable
     {
         File.Delete(config);
         File.Delete(Path.Combine(Application.StartupPath, "panda.db"));
-        var shown = new ManualResetEvent(false);
-        th = new Thread(() =>
+        f = (Form1)marshal.Invoke(new Func<Form1>(() =>
         {
-            f = new Form1();
-            f.Shown += (s, e) => shown.Set();
-            Application.Run(f);
-        });
-        th.SetApartmentState(ApartmentState.STA);
-        th.Start();
-        shown.WaitOne(30000);
+            var x = new Form1();
+            x.Show();
+            return x;
+        }));
         if (path != null) play(path);
     }
 
     public void Dispose()
     {
         try { run(() => f.Close()); } catch (InvalidOperationException) { } // 閉じたあと
-        th.Join(10000);
     }
 
     public T run<T>(Func<T> a) { return (T)f.Invoke(a); }
