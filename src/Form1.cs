@@ -167,8 +167,6 @@ namespace panda_movie_player
         private void Form1_Load(object sender, EventArgs e)
         {
             sql("CREATE TABLE IF NOT EXISTS movie (path TEXT PRIMARY KEY, count INTEGER, last TEXT)");
-            config_read();
-            progressBar2.Value = volume;
             title = Text;
             //動画はpanel2の上に全部見えるように
             panel2.Dock = DockStyle.Bottom;
@@ -179,6 +177,8 @@ namespace panda_movie_player
             mes_label.BackColor = Color.Black;
             mes_label.ForeColor = Color.White;
             Controls.Add(mes_label);
+            config_read();
+            progressBar2.Value = volume;
             panel2.ContextMenuStrip = contextMenuStrip2;
             toolTip1.SetToolTip(pictureBox10, "再生/一時停止");
             toolTip1.SetToolTip(pictureBox9, "停止");

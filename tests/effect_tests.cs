@@ -1,4 +1,3 @@
-using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -8,15 +7,13 @@ using Xunit;
 /// </summary>
 public class effect_tests
 {
-    static double d(string st) { return double.Parse(st, CultureInfo.InvariantCulture); }
-
     [Fact]
     public void 音声エフェクトは今の位置から起動しなおし_次の動画にも効く()
     {
         using (var u = new ui(ui.dir("a.avi", "b.avi") + "/a.avi"))
         {
             u.call("mcmd", "seek 5 2");
-            Assert.True(ui.wait(() => d(u.mget("time_pos")) >= 5));
+            Assert.True(ui.wait(() => u.num("time_pos") >= 5));
             u.click("monoF1ToolStripMenuItem");
             Assert.Matches(@"-af pan=1:0\.5:0\.5 -ss [5-9]", u.args);
             Assert.Equal("mono", u.mes);
@@ -50,9 +47,9 @@ public class effect_tests
         using (var u = new ui(ui.dir("a.avi", "b.avi") + "/a.avi"))
         {
             u.click("ハイビジョン6ToolStripMenuItem");
-            Assert.True(ui.wait(() => d(u.mget("aspect")) > 1.77));
+            Assert.True(ui.wait(() => u.num("aspect") > 1.77));
             u.click("ノーマル5ToolStripMenuItem");
-            Assert.True(ui.wait(() => d(u.mget("aspect")) < 1.34));
+            Assert.True(ui.wait(() => u.num("aspect") < 1.34));
             u.click("シネマスコープ8ToolStripMenuItem");
             u.click("昔のTV7ToolStripMenuItem");
             u.key(Keys.PageUp);
@@ -66,14 +63,14 @@ public class effect_tests
         using (var u = new ui(ui.dir("a.avi") + "/a.avi"))
         {
             foreach (var n in new[] { "輝度UP2", "コントラストdown4", "ガンマUP", "彩度down" }) u.click(n + "ToolStripMenuItem");
-            Assert.Equal(new[] { 10.0, -10, 10, -10 }, new[] { "brightness", "contrast", "gamma", "saturation" }.Select(p => d(u.mget(p))));
+            Assert.Equal(new[] { 10.0, -10, 10, -10 }, new[] { "brightness", "contrast", "gamma", "saturation" }.Select(u.num));
             for (int i = 0; i < 11; i++) u.click("輝度UP2ToolStripMenuItem");
             Assert.Equal("輝度 100", u.mes);
             u.click("輝度down1ToolStripMenuItem");
             u.click("コントラストUP3ToolStripMenuItem");
             u.click("ガンマdownToolStripMenuItem");
             u.click("彩度UPToolStripMenuItem");
-            Assert.Equal(new[] { 90.0, 0, 0, 0 }, new[] { "brightness", "contrast", "gamma", "saturation" }.Select(p => d(u.mget(p))));
+            Assert.Equal(new[] { 90.0, 0, 0, 0 }, new[] { "brightness", "contrast", "gamma", "saturation" }.Select(u.num));
         }
     }
 
@@ -99,16 +96,16 @@ public class effect_tests
         using (var u = new ui(ui.border))
         {
             u.call("mcmd", "seek 2 2");
-            Assert.True(ui.wait(() => d(u.mget("time_pos")) >= 2));
+            Assert.True(ui.wait(() => u.num("time_pos") >= 2));
             u.click("aBリピート再生ToolStripMenuItem");
             Assert.StartsWith("A 00:00:0", u.mes);
-            Assert.True(ui.wait(() => d(u.mget("time_pos")) >= 4));
+            Assert.True(ui.wait(() => u.num("time_pos") >= 4));
             u.click("aBリピート再生ToolStripMenuItem");
             Assert.Contains("A-Bリピート開始", u.mes);
-            Assert.True(ui.wait(() => d(u.mget("time_pos")) < 3));
+            Assert.True(ui.wait(() => u.num("time_pos") < 3));
             u.click("aBリピート再生ToolStripMenuItem");
             Assert.Equal("A-Bリピート解除", u.mes);
-            Assert.True(ui.wait(() => d(u.mget("time_pos")) > 5));
+            Assert.True(ui.wait(() => u.num("time_pos") > 5));
         }
     }
 

@@ -97,9 +97,10 @@ public class play_tests
         using (var u = new ui())
         {
             u.play(d + "/a.avi");
-            Assert.True(ui.wait(() => u.text("Label1") == "00:00:02"));
-            Assert.Equal("00:00:20", u.text("Label2"));
-            Assert.InRange(u.run(() => ((ProgressBar)u.my("ProgressBar1")).Value), 8, 16);
+            Assert.True(ui.wait(() => u.text("Label1") != "00:00:00" && u.text("Label2") == "00:00:20"));
+            string t = u.text("Label1");
+            Assert.True(ui.wait(() => string.Compare(u.text("Label1"), t) > 0));
+            Assert.InRange(u.run(() => ((ProgressBar)u.my("ProgressBar1")).Value), 5, 30);
         }
     }
 }

@@ -1,5 +1,4 @@
 using System.Drawing;
-using System.Globalization;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms;
@@ -10,8 +9,6 @@ using Xunit;
 /// </summary>
 public class playback_tests
 {
-    static double d(string st) { return double.Parse(st, CultureInfo.InvariantCulture); }
-
     [Fact]
     public void 再生一時停止は止めて戻す_止まっていればリストの動画を再生()
     {
@@ -66,9 +63,9 @@ public class playback_tests
         using (var u = new ui(ui.dir("a.avi") + "/a.avi"))
         {
             u.click("再生速度UPKToolStripMenuItem");
-            Assert.Equal(1.1, d(u.mget("speed")), 3);
+            Assert.Equal(1.1, u.num("speed"), 3);
             u.click("再生速度ノーマルJToolStripMenuItem");
-            Assert.Equal(1.0, d(u.mget("speed")), 3);
+            Assert.Equal(1.0, u.num("speed"), 3);
             for (int i = 0; i < 9; i++) u.click("再生速度DOWNHToolStripMenuItem");
             Assert.Equal("再生速度 0.1", u.mes);
             u.click("再生速度DOWNHToolStripMenuItem");
@@ -82,7 +79,7 @@ public class playback_tests
         using (var u = new ui(ui.dir("a.avi") + "/a.avi"))
         {
             u.mouse("ProgressBar1", "OnMouseDown", u.width("ProgressBar1") / 2);
-            Assert.True(ui.wait(() => d(u.mget("time_pos")) >= 10));
+            Assert.True(ui.wait(() => u.num("time_pos") >= 10));
         }
     }
 
@@ -93,7 +90,7 @@ public class playback_tests
         {
             u.mouse("progressBar2", "OnMouseClick", u.width("progressBar2") * 3 / 10 + 1);
             Assert.Equal("音量 30", u.mes);
-            Assert.Equal(30, d(u.mget("volume")), 0);
+            Assert.Equal(30, u.num("volume"), 0);
             Assert.Equal(30, u.run(() => ((ProgressBar)u.my("progressBar2")).Value));
             Assert.Contains("volume=30", File.ReadAllText(ui.config));
         }
@@ -202,11 +199,11 @@ public class playback_tests
         using (var u = new ui(ui.dir("a.avi") + "/a.avi"))
         {
             Assert.True(u.key(Keys.K));
-            Assert.Equal(1.1, d(u.mget("speed")), 3);
+            Assert.Equal(1.1, u.num("speed"), 3);
             u.key(Keys.T);
             Assert.True(ui.wait(() => u.run(() => ((ToolStripTextBox)u.my("toolStripTextBox1")).Focused)));
             Assert.False(u.key(Keys.K));
-            Assert.Equal(1.1, d(u.mget("speed")), 3);
+            Assert.Equal(1.1, u.num("speed"), 3);
         }
     }
 

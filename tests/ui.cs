@@ -76,6 +76,7 @@ public class ui : IDisposable
     public string text(string name) { return run(() => my(name) is ToolStripItem t ? t.Text : ((Control)my(name)).Text); }
     public string mes { get { return run(() => ((Label)my("mes_label")).Visible ? ((Label)my("mes_label")).Text : ""); } }
     public string mget(string name) { return (string)call("mget", name, 1500); }
+    public double num(string name) { return double.Parse(mget(name), System.Globalization.CultureInfo.InvariantCulture); }
     public string args { get { return run(() => ((Process)my("mp")).StartInfo.Arguments); } }
     public string now { get { return (string)my("now_path"); } }
     public int width(string name) { return run(() => ((Control)my(name)).Width); }
@@ -147,7 +148,7 @@ public class ui : IDisposable
         {
             con.Open();
             cmd.Parameters.AddWithValue("@p", path);
-            return cmd.ExecuteScalar()?.ToString();
+            try { return cmd.ExecuteScalar()?.ToString(); } catch (System.Data.SQLite.SQLiteException) { return null; } // 表がまだ無い
         }
     }
 }
