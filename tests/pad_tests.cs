@@ -26,5 +26,6 @@ public class pad_tests
             File.WriteAllText(pad, "1 0 0 0");
             Assert.True(ui.wait(() => u.mget("pause") == "yes"));
         }
+        Environment.SetEnvironmentVariable("PANDA_JOYSTICK", null); // 他のテストにはパッドは無い
     }
 }
