@@ -156,7 +156,7 @@ namespace panda_movie_player
         Label mes_label = new Label();
         int mes_count;
         bool full;
-        Rectangle full_bounds;
+        Rectangle full_bounds, max_bounds;
         int joy_old;
 
         public Form1()
@@ -571,9 +571,21 @@ namespace panda_movie_player
 
         private void フルスクリーンウインドウF3ToolStripMenuItem1_Click(object sender, EventArgs e) { full_screen(); }
 
+        /// <summary>
+        /// 最大化と元の大きさを切り替えます。Mono(X11)のWindowStateは最大化を返さず元にも戻せないので、大きさで最大化します
+        /// </summary>
         private void toolStripMenuItem3_Click(object sender, EventArgs e)
         {
-            WindowState = WindowState == FormWindowState.Maximized ? FormWindowState.Normal : FormWindowState.Maximized;
+            if (max_bounds.IsEmpty)
+            {
+                max_bounds = Bounds;
+                Bounds = Screen.FromControl(this).WorkingArea;
+            }
+            else
+            {
+                Bounds = max_bounds;
+                max_bounds = Rectangle.Empty;
+            }
         }
 
         private void 最小化ToolStripMenuItem_Click_1(object sender, EventArgs e) { WindowState = FormWindowState.Minimized; }

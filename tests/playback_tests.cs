@@ -169,8 +169,11 @@ public class playback_tests
             Assert.True(ui.wait(() => u.run(() => u.f.WindowState) == FormWindowState.Minimized));
             u.click("フォームを開くToolStripMenuItem");
             Assert.True(ui.wait(() => u.run(() => u.f.WindowState) == FormWindowState.Normal));
+            var b = u.run(() => u.f.Bounds);
             u.click("toolStripMenuItem3");
             Assert.True(ui.wait(() => u.run(() => u.f.Width >= Screen.PrimaryScreen.WorkingArea.Width)));
+            u.click("toolStripMenuItem3");
+            Assert.True(ui.wait(() => u.run(() => u.f.Bounds == b)));
             var mp = (System.Diagnostics.Process)u.my("mp");
             u.click("閉じるQToolStripMenuItem");
             Assert.True(mp.WaitForExit(5000));
