@@ -232,10 +232,10 @@ namespace panda_movie_player
             now_path = path;
             var vf = new List<string>();
             if (crop != "") vf.Add(crop);
+            vf.Add("eq2");
             if (mirror) vf.Add("mirror");
             if (flip) vf.Add("flip");
             if (gray) vf.Add("hue=0:0");
-            vf.Add("eq2");
             vf.Add("screenshot");
             var afl = new List<string>();
             if (af != "") afl.Add(af);

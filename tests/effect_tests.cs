@@ -71,6 +71,9 @@ public class effect_tests
             u.click("ガンマdownToolStripMenuItem");
             u.click("彩度UPToolStripMenuItem");
             Assert.Equal(new[] { 90.0, 0, 0, 0 }, new[] { "brightness", "contrast", "gamma", "saturation" }.Select(u.num));
+            u.click("上下反転表示ToolStripMenuItem");
+            u.click("彩度downToolStripMenuItem");
+            Assert.Equal(new[] { 90.0, -10 }, new[] { "brightness", "saturation" }.Select(u.num));
         }
     }
 
