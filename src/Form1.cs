@@ -953,15 +953,15 @@ namespace panda_movie_player
                 RedirectStandardOutput = true,
                 WorkingDirectory = dir
             });
-            var title = new ChangeTextsSafe(title_percent);
+            var set_title = new ChangeTextsSafe(title_percent);
             string line;
             while ((line = p.StandardOutput.ReadLine()) != null)
             {
                 Match m = Regex.Match(line, @"^V:\s*([\d.]+)");
-                if (m.Success) Invoke(title, (to_d(m.Groups[1].Value) * 100 / len).ToString("0"));
+                if (m.Success) Invoke(set_title, (to_d(m.Groups[1].Value) * 100 / len).ToString("0"));
             }
             p.WaitForExit();
-            Invoke(title, "0");
+            Invoke(set_title, "0");
             mes("出力しました", 1);
         }
 
